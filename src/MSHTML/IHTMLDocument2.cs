@@ -10,6 +10,7 @@ namespace MSHTML
 	/// library, since IDispatch calls are routed by them, not by position or name.
 	/// </summary>
 	[ComImport, TypeIdentifier("332C4425-26CB-11D0-B483-00C04FD90119", "MSHTML.IHTMLDocument2"), Guid("332C4425-26CB-11D0-B483-00C04FD90119")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IHTMLDocument2 : IHTMLDocument
 	{
 		// Properties

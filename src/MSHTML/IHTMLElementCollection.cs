@@ -11,6 +11,7 @@ namespace MSHTML
 	/// IHTMLElementCollection
 	/// </summary>
 	[ComImport, DefaultMember("item"), Guid("3050F21F-98B5-11CF-BB82-00AA00BDCE0B"), TypeIdentifier("3050F21F-98B5-11CF-BB82-00AA00BDCE0B", "MSHTML.IHTMLElementCollection")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IHTMLElementCollection : IEnumerable
 	{
 		// Methods

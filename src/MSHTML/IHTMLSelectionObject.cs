@@ -10,6 +10,7 @@ namespace MSHTML
 	/// value.
 	/// </summary>
 	[ComImport, TypeIdentifier("3050F25A-98B5-11CF-BB82-00AA00BDCE0B", "MSHTML.IHTMLSelectionObject"), Guid("3050F25A-98B5-11CF-BB82-00AA00BDCE0B")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IHTMLSelectionObject
 	{
 		// Properties
