@@ -4,6 +4,7 @@ namespace BRINENOR.EditorHtml {
     /// <summary>
     /// Editor HTML
     /// </summary>
+    /// <remarks>Interfaccia duale: aggiungere o riordinare i membri cambia gli slot della vtable dei client COM esistenti</remarks>
     [ComVisible(true)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("D0D8B113-0816-4C1A-8487-CA207EB7AF44")]
@@ -37,12 +38,11 @@ namespace BRINENOR.EditorHtml {
         /// </summary>
         void Inizializza();
         /// <summary>
-        /// Declared without XML docs; the COM contract still depends on this declaration order.
+        /// Svuota l'editor
         /// </summary>
         void Clear();
         /// <summary>
-        /// Because the interface is dual, adding or reordering members changes vtable slots for
-        /// existing COM clients.
+        /// Chiude l'editor
         /// </summary>
         void Close();
         /// <summary>
