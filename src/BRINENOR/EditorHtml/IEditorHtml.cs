@@ -10,7 +10,7 @@ namespace BRINENOR.EditorHtml {
     [Guid("D0D8B113-0816-4C1A-8487-CA207EB7AF44")]
     public interface IEditorHtml {
         /// <summary>
-        /// Ottiene o imposta il valore che determina se il controllo e` visible
+        /// Ottiene o imposta il valore che determina se il controllo e` visibile
         /// </summary>
         bool Visible { get; set; }
         /// <summary>
@@ -49,7 +49,7 @@ namespace BRINENOR.EditorHtml {
         /// Stabilisce se il controllo dovrebbe essere abilitato o meno
         /// </summary>
         /// <param name="value"><b>True</b> se il controllo e` abilitato, altrimenti <b>False</b>.
-        /// L'imposrazione di default e` <b>True</b></param>
+        /// L'impostazione di default e` <b>True</b></param>
         void Locked(bool value);
     }
 }
